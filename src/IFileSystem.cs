@@ -6,10 +6,8 @@ namespace DeepL.Utilities.FileSystem
     public interface IFileSystem
     {
         /// <summary>
-        /// Checks whether the file at the given path exists.
+        /// Returns whether the file at <paramref name="path"/> exists.
         /// </summary>
-        /// <param name="path">The path of the file.</param>
-        /// <returns>True if the file exists.</returns>
         bool IsFileExists(string path);
     }
 }
