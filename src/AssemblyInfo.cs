@@ -1,7 +1,5 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
-using System.Runtime.CompilerServices;
-using DeepL.ViewModels.About;
 
 [assembly: CLSCompliant(false)]
 [assembly: ExcludeFromCodeCoverage]
